@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="WebApplication1.ViewSwitcher" %>
+<p><%: CurrentView %> view | <a href="<%: SwitchUrl %>">Switch to <%: AlternateView %></a></p>
