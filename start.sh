@@ -6,7 +6,7 @@ pg_ctlcluster 15 main start || true
 runuser -u postgres -- psql -q -c "ALTER USER postgres PASSWORD 'postgres'" -f - < schema.sql
 dotnet build
 npm ci
-pkill -f 'nginx|fastcgi-mono-server4' || true
+while pkill -f 'nginx|fastcgi-mono-server4'; do sleep 1; done
 fastcgi-mono-server4 /applications=/:$PWD /socket=tcp:127.0.0.1:9000 > /tmp/fastcgi.log 2>&1 &
 cat > /tmp/nginx.conf <<CONF
 events {}
