@@ -27,7 +27,7 @@ namespace WebApplication1
         {
             Model1 Context = new Model1();
             // The whole table is loaded into memory, then the grid operations run over the list.
-            IEnumerable dataSource = Context.InformeDiarioGas.ToList<InformeDiarioGas>();
+            IEnumerable dataSource = Context.InformeDiarioGas.ToList();
             Context.Dispose();
             // The count is taken before Execute so the grid receives the unfiltered total it pages
             // against.
